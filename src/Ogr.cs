@@ -8,6 +8,10 @@ namespace OSGeo.OGR {
     /// </summary>
     private HandleRef swigCPtr;
     
+    internal SWIGTYPE_p_double(IntPtr cPtr, bool futureUse, object parent) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+    
     internal static HandleRef getCPtr(SWIGTYPE_p_double obj) {
       // A null wrapper maps to a zero pointer so native code receives NULL instead of the call
       // throwing.
@@ -18,6 +22,10 @@ namespace OSGeo.OGR {
   public class SWIGTYPE_p_p_double {
     private HandleRef swigCPtr;
     
+    internal SWIGTYPE_p_p_double(IntPtr cPtr, bool futureUse, object parent) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+    
     internal static HandleRef getCPtr(SWIGTYPE_p_p_double obj) {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
@@ -25,6 +33,10 @@ namespace OSGeo.OGR {
   
   public class SWIGTYPE_p_p_int {
     private HandleRef swigCPtr;
+    
+    internal SWIGTYPE_p_p_int(IntPtr cPtr, bool futureUse, object parent) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
     
     internal static HandleRef getCPtr(SWIGTYPE_p_p_int obj) {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;

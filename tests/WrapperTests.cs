@@ -20,4 +20,11 @@ public class WrapperTests {
         AssertWraps(p => new SWIGTYPE_p_GDALProgressFunc(p, false, null), SWIGTYPE_p_GDALProgressFunc.getCPtr);
         AssertWraps(p => new SWIGTYPE_p_void(p, false, null), SWIGTYPE_p_void.getCPtr);
     }
+
+    [Fact]
+    public void InternalWrappersHandBackTheirPointerAndNullAsZero() {
+        AssertWraps(p => new SWIGTYPE_p_double(p, false, null), SWIGTYPE_p_double.getCPtr);
+        AssertWraps(p => new SWIGTYPE_p_p_double(p, false, null), SWIGTYPE_p_p_double.getCPtr);
+        AssertWraps(p => new SWIGTYPE_p_p_int(p, false, null), SWIGTYPE_p_p_int.getCPtr);
+    }
 }
